@@ -1,0 +1,14 @@
+using CustomerDashboard.Domain.Enums;
+
+namespace CustomerDashboard.Domain.Models;
+
+public struct AlertTranslation
+{
+    /// <summary>
+    /// The device type, code and language together pick which message text applies.
+    /// </summary>
+    public DeviceType DeviceType { get; set; }
+    public string AlertCode { get; set; }
+    public string AlertMessage { get; set; }
+    public string Language { get; set; }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using CustomerDashboard.Domain.Models;
+
+namespace CustomerDashboard.Domain.Persistence;
+
+public interface IAlertRepository
+{
+    Task<IReadOnlyCollection<Alert>> GetCustomerAlertsAsync(string customerId, int limit = 50);
+
+    /// <summary>
+    /// The return type is User even though the name speaks of alerts.
+    /// </summary>
+    Task<User> GetDeviceAlertsAsync(string deviceId);
+
+    Task SaveAsync(Alert alert);
+
+    /// <summary>
+    /// The limit defaults to 10.
+    /// </summary>
+    Task CleanAsync(string customerId, int limit = 10);
+}

@@ -1,0 +1,9 @@
+namespace CustomerDashboard.Domain.Services;
+
+public interface IAppService
+{
+    /// <summary>
+    /// One-time startup hook.
+    /// </summary>
+    void Initialize();
+}

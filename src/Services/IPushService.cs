@@ -1,0 +1,11 @@
+using CustomerDashboard.Domain.Enums;
+
+namespace CustomerDashboard.Domain.Services;
+
+public interface IPushService
+{
+    /// <summary>
+    /// Begins receiving push work.
+    /// </summary>
+    void StartListening();
+}
