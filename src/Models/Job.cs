@@ -1,0 +1,5 @@
+namespace CustomerDashboard.Domain.Models;
+
+public class Job
+{
+}
