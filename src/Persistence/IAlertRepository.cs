@@ -8,10 +8,7 @@ public interface IAlertRepository
 {
     Task<IReadOnlyCollection<Alert>> GetCustomerAlertsAsync(string customerId, int limit = 50);
 
-    /// <summary>
-    /// The return type is User even though the name speaks of alerts.
-    /// </summary>
-    Task<User> GetDeviceAlertsAsync(string deviceId);
+    Task<IReadOnlyCollection<Alert>> GetDeviceAlertsAsync(string deviceId);
 
     Task SaveAsync(Alert alert);
 
