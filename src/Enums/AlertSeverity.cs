@@ -1,10 +1,10 @@
 namespace CustomerDashboard.Domain.Enums;
 
+/// <summary>
+/// Lower values are more severe.
+/// </summary>
 public enum AlertSeverity
 {
-    /// <summary>
-    /// Lower values are more severe.
-    /// </summary>
     Critical = 0,
     Error = 1,
     Warning = 2,

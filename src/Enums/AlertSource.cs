@@ -1,10 +1,10 @@
 namespace CustomerDashboard.Domain.Enums;
 
+/// <summary>
+/// Tells where an alert came from.
+/// </summary>
 public enum AlertSource
 {
-    /// <summary>
-    /// Tells where an alert came from.
-    /// </summary>
     Device = 0,
     CalibrationFailure = 1,
     ThresholdViolation = 2,

@@ -1,10 +1,10 @@
 namespace CustomerDashboard.Domain.Enums;
 
+/// <summary>
+/// Push target platform of a subscription.
+/// </summary>
 public enum DevicePlatformType
 {
-    /// <summary>
-    /// Push target platform of a subscription.
-    /// </summary>
     Android = 0,
     IOS = 1,
     Windows = 2,

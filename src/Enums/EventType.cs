@@ -1,10 +1,10 @@
 namespace CustomerDashboard.Domain.Enums;
 
+/// <summary>
+/// Kind of change carried by an EventMessage.
+/// </summary>
 public enum EventType
 {
-    /// <summary>
-    /// Kind of change carried by an EventMessage.
-    /// </summary>
     Created = 0,
     Connected = 1,
     Disconnected = 2,

@@ -1,10 +1,10 @@
 namespace CustomerDashboard.Domain.Enums;
 
+/// <summary>
+/// OAuth grant used when fetching a token.
+/// </summary>
 public enum GrantType
 {
-    /// <summary>
-    /// OAuth grant used when fetching a token.
-    /// </summary>
     Code,
     RefreshToken
 }
